@@ -1,0 +1,30 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// The forms share Global and one display: run the tests one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace VSM_Manager.Tests
+{
+    static class Ui
+    {
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        // Pumps the message loop until done() holds or five seconds pass
+        public static bool WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return done();
+        }
+    }
+}

@@ -78,8 +78,9 @@ namespace VSM_Manager
                     MessageBox.Show("Error reading DataBase file", "File Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            // An empty image path means no image is assigned, so the preview is left unchanged
-            // rather than treated as a load error.
+            // An empty image path means no image is assigned, so the preview is cleared rather
+            // than treated as a load error.
+            picboxVSM.Image = null;
             if (txtBoxVSMBtnImage.Text.Length > 0)
             {                
                 try

@@ -1,10 +1,13 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace VSM_Manager
 {
     public partial class frmMain : Form
     {
+        const string     DbFileName        = "VSMConfig.db";
+
         COMPort          comPort           = new COMPort();
 
         public frmMain()
@@ -34,6 +37,14 @@ namespace VSM_Manager
             cboStopBits.Text = "1";
             cboDataBits.Text = "8";
             cboRxDelay.SelectedIndex = 0;
+
+            // A missing database file is reported once here; the flag keeps the custom button
+            // dialog's own error boxes quiet after that.
+            if (!File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DbFileName)))
+            {
+                Global.DbFileErrorFlag = true;
+                MessageBox.Show("DataBase file " + DbFileName + " is missing", "File Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)

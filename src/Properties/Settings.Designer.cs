@@ -16,7 +16,7 @@ namespace VSM_Manager.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\VSMConfig.mdb")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=|DataDirectory|/VSMConfig.db;FailIfMissing=True")]
         public string VSMConfigConnectionString {
             get {
                 return ((string)(this["VSMConfigConnectionString"]));

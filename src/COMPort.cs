@@ -249,8 +249,8 @@ namespace VSM_Manager
         }
 
         /// <summary>
-        /// These strings must parse as StopBits names in OpenPort, which accepts "1" and "2" as
-        /// numeric values but rejects "1.5", so that choice makes opening fail.
+        /// These strings must parse as StopBits in OpenPort, which accepts "1" and "2" as numeric
+        /// values and maps "1.5" to OnePointFive.
         /// </summary>
         public void SetStopBits(object obj)
         {
@@ -527,7 +527,7 @@ namespace VSM_Manager
                 //to the value of the properties of defined in the class
                 comPort.BaudRate = int.Parse(baud_rate);
                 comPort.DataBits = int.Parse(data_bits);
-                comPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), stop_bits);
+                comPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), stop_bits == "1.5" ? "OnePointFive" : stop_bits);
                 comPort.Parity = (Parity)Enum.Parse(typeof(Parity), parity);
                 comPort.PortName = port_name;
 

@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -25,6 +27,27 @@ namespace VSM_Manager.Tests
                 Thread.Sleep(10);
             }
             return done();
+        }
+    }
+
+    // The stand-in unit, stubs/vsm-device, on a temp path
+    sealed class Device : IDisposable
+    {
+        public readonly string PortPath = Path.Combine(Path.GetTempPath(), "ttyVSM-" + Guid.NewGuid().ToString("N"));
+        readonly Process process;
+
+        public Device()
+        {
+            string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/vsm-device");
+            process = Process.Start(new ProcessStartInfo("sh", script + " " + PortPath) { UseShellExecute = false });
+            Assert.True(Ui.WaitFor(() => File.Exists(PortPath)), "the device stand-in did not start");
+        }
+
+        public void Dispose()
+        {
+            process.Kill();
+            process.WaitForExit();
+            File.Delete(PortPath);
         }
     }
 }

@@ -48,24 +48,31 @@ namespace VSM_Manager.Tests
             Assert.Equal("preset main ", called);
         }
 
+        // Sends hex digits to a new device and returns each reply that came back, "|" after each
+        static string SendHex(string digits)
+        {
+            StringBuilder received = new StringBuilder();
+            using (Device device = new Device())
+            {
+                COMPort port = Open(device, "1", received);
+                port.CurrentTransmissionType = COMPort.TransmissionType.Hex;
+
+                port.WriteData(digits, false);
+
+                Ui.WaitFor(() => Text(received).Replace("|", "").Length == digits.Length + 1);
+                port.ClosePort();
+            }
+            return Text(received);
+        }
+
         [Fact]
         public void HexReachesTheDeviceInOneWriteAndByteByByte()
         {
             Global.RxDataDelayNum = 0;
             foreach (bool fram in new bool[] { true, false })
             {
-                StringBuilder received = new StringBuilder();
-                using (Device device = new Device())
-                {
-                    COMPort port = Open(device, "1", received);
-                    port.CurrentTransmissionType = COMPort.TransmissionType.Hex;
-                    Global.FRAM_present_flag = fram;
-
-                    port.WriteData("0a 1B ff 30", false);
-
-                    Assert.True(Ui.WaitFor(() => Text(received).Replace("|", "") == "0A 1B FF 30 "), Text(received));
-                    port.ClosePort();
-                }
+                Global.FRAM_present_flag = fram;
+                Assert.Equal("0A 1B FF 30 ", SendHex("0a 1B ff 30").Replace("|", ""));
             }
         }
 
@@ -75,19 +82,8 @@ namespace VSM_Manager.Tests
             Global.FRAM_present_flag = false;   // 15 ms between the bytes
             foreach (int delay in new int[] { 1, 2 })
             {
-                StringBuilder received = new StringBuilder();
-                using (Device device = new Device())
-                {
-                    COMPort port = Open(device, "1", received);
-                    port.CurrentTransmissionType = COMPort.TransmissionType.Hex;
-                    Global.RxDataDelayNum = delay;
-
-                    port.WriteData("01 02 03 04 05 06", false);
-
-                    Assert.True(Ui.WaitFor(() => Text(received).Length > 0));
-                    Assert.Equal("01 02 03 04 05 06 |", Text(received));
-                    port.ClosePort();
-                }
+                Global.RxDataDelayNum = delay;
+                Assert.Equal("01 02 03 04 05 06 |", SendHex("01 02 03 04 05 06"));
             }
         }
 

@@ -477,6 +477,9 @@ namespace VSM_Manager
         {
             //remove any spaces from the string - cause I was too lazy to do it with regex
             msg = msg.Replace(" ", "");
+            // An odd number of digits leaves half a byte, refused like a non-hex character
+            if (msg.Length % 2 != 0)
+                throw new FormatException("Hex data needs an even number of digits.");
             // Create a byte array the length of the messages length divided by 2
             byte[] comByte = new byte[msg.Length / 2];
 

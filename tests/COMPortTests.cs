@@ -30,6 +30,7 @@ namespace VSM_Manager.Tests
             Assert.Equal(new byte[] { 0x0A, 0x1B, 0xFF }, port.HexToByte("0a 1B ff"));
             Assert.Equal("0A 1B FF ", port.ByteToHex(new byte[] { 0x0A, 0x1B, 0xFF }));
             Assert.Throws<FormatException>(() => port.HexToByte("0g"));
+            Assert.Throws<FormatException>(() => port.HexToByte("0a 1"));
         }
 
         [Fact]

@@ -78,9 +78,12 @@ namespace VSM_Manager
                     MessageBox.Show("Error reading DataBase file", "File Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            // An empty image path means no image is assigned, so the preview is cleared rather
-            // than treated as a load error.
+            // The shown image is released, and an empty image path means no image is assigned,
+            // so the preview is cleared rather than treated as a load error.
+            Image oldImage = picboxVSM.Image;
             picboxVSM.Image = null;
+            if (oldImage != null)
+                oldImage.Dispose();
             if (txtBoxVSMBtnImage.Text.Length > 0)
             {                
                 try
@@ -141,13 +144,17 @@ namespace VSM_Manager
 
                 try
                 {
+                    Image oldImage = picboxVSM.Image;
                     picboxVSM.Image = Image.FromFile(txtBoxVSMBtnImage.Text);
+                    if (oldImage != null)
+                        oldImage.Dispose();
                 }
                 catch (Exception)
                 {
                     MessageBox.Show("Error openning file", "File Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
+            fdlg.Dispose();
         }
         /// <summary>
         /// Change input button text
@@ -169,6 +176,8 @@ namespace VSM_Manager
             // preview area at x 322 to 400, y 7 to 75.
             g.DrawLine(p, 322, 75, 400, 75);
             g.DrawLine(p, 322, 7 , 322, 75);
+            p.Dispose();
+            g.Dispose();
         }
         #endregion
     }

@@ -46,7 +46,7 @@ namespace VSM_Manager
 
         //defines the handler that will get called every time new data is received
         private ReceivedDataHandler myEventHandler;
-        private PresetReceivedDataHandler MyEventHandler;
+        private PresetReceivedDataHandler presetEventHandler;
 
         //define the event
         public event ReceivedDataHandler ReceivedSerialData
@@ -76,7 +76,7 @@ namespace VSM_Manager
             {
                 lock (this)
                 {
-                    MyEventHandler += value;
+                    presetEventHandler += value;
                 }
             }
 
@@ -84,7 +84,7 @@ namespace VSM_Manager
             {
                 lock (this)
                 {
-                    MyEventHandler -= value;
+                    presetEventHandler -= value;
                 }
             }
         }
@@ -468,7 +468,7 @@ namespace VSM_Manager
             }
             else if(Global.ScreenNum == 2)
             {
-                MyEventHandler();
+                presetEventHandler();
             }
         }
 

@@ -342,7 +342,6 @@ namespace VSM_Manager
             int bytesToReadCount     = initBytesToReadCount;
             int chkCount             = 0;
             int loopEnd;
-            string rdData = "";
 
             #region Check Rx Data Delay and Get Data in Buffer
 
@@ -420,10 +419,7 @@ namespace VSM_Manager
                 // next event replaces it.
                 case TransmissionType.Text:
                     // Get all the Ascii characters that have been received
-                    rdData = comPort.ReadExisting();
-
-                    //invokes the delegate on the same thread who created the object
-                    RxData = rdData;                    
+                    RxData = comPort.ReadExisting();
                     break;
 
                 case TransmissionType.Hex:
@@ -436,16 +432,12 @@ namespace VSM_Manager
                     // Read the data into the buffer
                     comPort.Read(dataBuffer, 0, dataLength);
 
-                    // Invokes the delegate on the same thread that create the object
                     RxData = ByteToHex(dataBuffer);
                     break;
 
                 default:
                     // Get all the Ascii characters that have been received
-                    string chkdData = comPort.ReadExisting();
-
-                    //invokes the delegate on the same thread who created the object
-                    RxData = chkdData;
+                    RxData = comPort.ReadExisting();
                     break;
             }
             #endregion

@@ -36,11 +36,11 @@ namespace VSM_Manager
         //
         // Delay
         //
-        const int Short_delay_m = 0;       // Short Delay
         /// <summary>
         /// These values are compared with Global.RxDataDelayNum to choose how long
         /// comPort_DataReceived waits for more bytes before reading.
         /// </summary>
+        const int Short_delay_m = 0;       // Short Delay
         const int Medium_delay_m = 1;      // Medium Delay
         const int Long_delay_m = 2;        // Long Delay
 
